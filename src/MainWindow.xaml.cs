@@ -1,0 +1,919 @@
+using System;
+using System.IO;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Media;
+using Microsoft.Win32;
+
+
+namespace VerySimpleCompiler
+{
+    public sealed partial class MainWindow : Window
+    {
+        public static MainWindow _instance;
+        public Window2 W;
+        public MainWindow()
+        {
+            _instance = this;
+            InitializeComponent();
+            
+
+        }
+
+        public string _readMessage = string.Empty;
+        public string ReadMessage
+        {
+            get
+            {
+                return _readMessage;
+            }
+            set
+            {
+                _readMessage = value;
+            }
+        }
+        private void Window_Activated(object sender, EventArgs e)
+        {
+           
+        }
+
+        private void RichTextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+           
+        }
+
+        
+
+        private void __1_MouseMove(object sender, MouseEventArgs e)
+        {
+            __1.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            __1.Foreground = Brushes.White;
+        }
+
+        private void __1_MouseLeave(object sender, MouseEventArgs e)
+        {
+            __1.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            __1.Background = Brushes.White;
+        }
+
+        private void ___MouseMove(object sender, MouseEventArgs e)
+        {
+            __.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+            __.Foreground = Brushes.White;
+        }
+
+        private void ___MouseLeave(object sender, MouseEventArgs e)
+        {
+            __.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+            __.Background = Brushes.White;
+        }
+
+        private void ___2_MouseMove(object sender, MouseEventArgs e)
+        {
+            ___2.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2.Foreground = Brushes.White;
+        }
+
+        private void ___2_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ___2.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2.Background = Brushes.White;
+        }
+
+        private void ___2_Copy1_MouseMove(object sender, MouseEventArgs e)
+        {
+            ___2_Copy1.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy1.Foreground = Brushes.White;
+        }
+
+        private void ___2_Copy1_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ___2_Copy1.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy1.Background = Brushes.White;
+        }
+
+        private void ___2_Copy_MouseMove(object sender, MouseEventArgs e)
+        {
+            ___2_Copy.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy.Foreground = Brushes.White;
+        }
+
+        private void ___2_Copy_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ___2_Copy.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy.Background = Brushes.White;
+        }
+
+        private void ___2_Copy2_MouseMove(object sender, MouseEventArgs e)
+        {
+            ___2_Copy2.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy2.Foreground = Brushes.White;
+        }
+
+        private void ___2_Copy2_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ___2_Copy2.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            ___2_Copy2.Background = Brushes.White;
+        }
+
+        private void ___Click(object sender, RoutedEventArgs e)
+        {
+            if (TextR.Document.Blocks.Count == 0)
+            {
+                Close();
+            }
+            if (TextR.Document.Blocks.Count > 0)
+            {
+                if (MessageBox.Show("Do you want to save changes?", "SolteNia", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+                {
+
+                    SaveFileDialog saveDialog = new SaveFileDialog();
+                    OpenFileDialog openDialog = new OpenFileDialog();
+                    saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+                    var answer = saveDialog.ShowDialog();
+                    if (answer == true)
+                    {
+                        File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                     
+                    }
+                }
+                else
+                {
+                    Close();
+                }
+            }
+            
+        }
+
+        private void __2_Click(object sender, RoutedEventArgs e)
+        {
+            WindowState = System.Windows.WindowState.Maximized;
+        }
+
+        private void __1_Click(object sender, RoutedEventArgs e)
+        {
+            WindowState = System.Windows.WindowState.Minimized;
+        }
+
+        private void ___2_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 14;
+        }
+
+        private void ___2_Copy1_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 20;
+        }
+
+        private void ___2_Copy_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 36;
+        }
+
+        private void ___2_Copy2_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 48;
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = System.Windows.Media.Brushes.Black;
+            TextR.FontSize = 14;
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Simplified Arabic Fixed");
+            TextR.FontStyle = FontStyles.Normal;
+            TextR.FontWeight = FontWeights.Normal;
+           
+        }
+
+        private void Button_MouseMove(object sender, MouseEventArgs e)
+        {
+            Start.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Start.Foreground = Brushes.White;
+        }
+
+        private void Button_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Start.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Start.Background = Brushes.White;
+        }
+
+        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        {
+            if (TextR.Document.Blocks.Count == 0)
+            {
+                Close();
+            }
+            if (TextR.Document.Blocks.Count > 0)
+            {
+                if (MessageBox.Show("Do you want to save changes?", "SolteNia", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+                {
+
+                    SaveFileDialog saveDialog = new SaveFileDialog();
+                    OpenFileDialog openDialog = new OpenFileDialog();
+                    saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+                    var answer = saveDialog.ShowDialog();
+                    if (answer == true)
+                    {
+                        File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+
+                    }
+                }
+                else
+                {
+                    Close();
+                }
+            }
+        }
+
+        private void File_MouseMove(object sender, MouseEventArgs e)
+        {
+            File_.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            File_.Foreground = Brushes.Black;
+        }
+
+        private void File_MouseLeave(object sender, MouseEventArgs e)
+        {
+            File_.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            File_.Background = Brushes.White;
+        }
+
+        private void Edit_MouseMove(object sender, MouseEventArgs e)
+        {
+            Edit.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Edit.Foreground = Brushes.Black;
+        }
+
+        private void Edit_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Edit.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Edit.Background = Brushes.White;
+        }
+
+        private void Help_MouseMove(object sender, MouseEventArgs e)
+        {
+            Help.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Help.Foreground = Brushes.Black;
+        }
+
+        private void Help_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Help.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Help.Background = Brushes.White;
+        }
+
+        private void New_Click(object sender, RoutedEventArgs e)
+        {
+            if (MessageBox.Show("Do you want to save changes?", "SolteNia", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+            {
+
+                SaveFileDialog saveDialog = new SaveFileDialog();
+                OpenFileDialog openDialog = new OpenFileDialog();
+                openDialog.Title = "Open Text Document";
+                saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+                var answer = saveDialog.ShowDialog();
+                if (answer == true)
+                {
+                    File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                   
+                }
+                TextR.Document.Blocks.Clear();
+
+            }
+            else
+            {
+                TextR.Document.Blocks.Clear();
+            }
+        }
+
+        private void MenuItem_Click_1(object sender, RoutedEventArgs e)
+        {
+            if (TextR.Selection.Text == "")
+            {
+                
+                Clipboard.SetText("");
+
+            }
+            else
+            {
+                Clipboard.SetText(TextR.Selection.Text);
+
+            }
+        }
+
+        private void Cut_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Selection.Text = "";
+        }
+
+        private void Paste_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Paste();
+        }
+
+        private void Open_Click(object sender, RoutedEventArgs e)
+        {
+            var Dialog = new OpenFileDialog();
+            Dialog.DefaultExt = ".txt|.";
+
+            Dialog.Filter = "Text Document (.txt)|*.txt";
+
+
+            TextR.Document.Blocks.Clear();
+            var answer = Dialog.ShowDialog();
+
+            if (answer == true)
+            {
+                var _FileName = Dialog.FileName;
+                TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
+            }
+        }
+
+        private void Save_Click(object sender, RoutedEventArgs e)
+        {
+            SaveFileDialog saveDialog = new SaveFileDialog();
+            OpenFileDialog openDialog = new OpenFileDialog();
+            saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+            var answer = saveDialog.ShowDialog();
+            if (answer == true)
+            {
+                File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+            }
+        }
+
+        private void SaveAs_Click(object sender, RoutedEventArgs e)
+        {
+            SaveFileDialog saveDialog = new SaveFileDialog();
+            OpenFileDialog openDialog = new OpenFileDialog();
+            saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+            var answer = saveDialog.ShowDialog();
+            if (answer == true)
+            {
+                File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+            }
+        }
+
+        private void Print_Click(object sender, RoutedEventArgs e)
+        {
+        }
+
+        private void About_Click(object sender, RoutedEventArgs e)
+        {
+            Window1 W = new Window1();
+            W.Show(); 
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+        } 
+        
+        private void Button_Click_2(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0003FF"));
+        }
+        
+        private void Button_Click_3(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0FFF00"));
+        }
+        
+        private void Button_Click_4(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFDFF00"));
+        }
+        
+        private void Button_Click_5(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF6500"));
+        }
+        
+        private void Button_Click_6(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFD00FF"));
+        }
+
+        private void Bol_MouseMove(object sender, MouseEventArgs e)
+        {
+            Bol.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Bol.Foreground = Brushes.White;
+        }
+
+        private void Bol_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Bol.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Bol.Background = Brushes.White;
+        }
+
+        private void Ita_MouseMove(object sender, MouseEventArgs e)
+        {
+            Ita.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Ita.Foreground = Brushes.White;
+        }
+
+        private void Ita_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Ita.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Ita.Background = Brushes.White;
+        }
+
+        private void Bol_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontWeight = FontWeights.Bold;
+            B_.IsChecked = true;
+        }
+
+        private void Ita_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontStyle = FontStyles.Italic;
+            I_.IsChecked = true;
+        }
+
+        private void Button_Click_7(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Segoe UI");
+        }
+
+        private void Button_Click_8(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Showcard Gothic");
+        }
+
+        private void Button_Click_9(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Vladimir Script");
+        }
+
+        private void Button_Click_10(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Wide Latin");
+        }
+
+        private void Button_Click_11(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Century Gothic");
+        }
+
+        private void Button_Click_12(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Chiller");
+        }
+
+        private void Button_Click_13(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Comic Sans MS");
+        }
+
+        private void Button_Click_14(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Rage Italic");
+        }
+
+        private void Button_Click_15(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
+        }
+
+        private void MenuItem_Click_2(object sender, RoutedEventArgs e)
+        {
+            TextR.SelectAll();
+        }
+
+        private void Window_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.N)
+            {
+
+                if (MessageBox.Show("Do you want to save changes?", "SolteNia", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
+                {
+
+                    SaveFileDialog saveDialog = new SaveFileDialog();
+                    OpenFileDialog openDialog = new OpenFileDialog();
+                    saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+                    var answer = saveDialog.ShowDialog();
+                    if (answer == true)
+                    {
+                        File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                    }
+                    TextR.Document.Blocks.Clear();
+
+                }
+                else
+                {
+                    TextR.Document.Blocks.Clear();
+                }
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.O)
+            {
+                var Dialog = new OpenFileDialog();
+                Dialog.DefaultExt = ".txt|.";
+
+                Dialog.Filter = "Text Document (.txt)|*.txt";
+
+
+                TextR.Document.Blocks.Clear();
+                var answer = Dialog.ShowDialog();
+
+                if (answer == true)
+                {
+                    var _FileName = Dialog.FileName;
+                    TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
+                }
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.S)
+            {
+                SaveFileDialog saveDialog = new SaveFileDialog();
+                OpenFileDialog openDialog = new OpenFileDialog();
+                saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
+                var answer = saveDialog.ShowDialog();
+                if (answer == true)
+                {
+                    File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                }
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.R)
+            {
+                TextR.Foreground = System.Windows.Media.Brushes.Black;
+                TextR.FontSize = 14;
+                TextR.FontFamily = new System.Windows.Media.FontFamily("Simplified Arabic Fixed");
+                TextR.FontStyle = FontStyles.Normal;
+                TextR.FontWeight = FontWeights.Normal;
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.D)
+            {
+                TextR.Document.Blocks.Clear();
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.B)
+            {
+                TextR.FontWeight = FontWeights.Bold;
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.I)
+            {
+                TextR.FontStyle = FontStyles.Italic;
+                I_.IsChecked = true;
+                if (TextR.FontStyle != FontStyles.Italic)
+                {
+                    if (I_.IsChecked == true)
+                    {
+                        I_.IsChecked = false;
+                    }
+                }
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.T)
+            {
+                Window2 W = new Window2();
+                W.Show();
+            }
+
+            if (e.KeyboardDevice.Modifiers == ModifierKeys.Alt)
+            {
+                switch (e.Key)
+                {
+                    case Key.Up:
+
+                        break;
+                }
+            }
+        }
+
+        private void Start_Copy_MouseMove(object sender, MouseEventArgs e)
+        {
+            Start_Copy.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Start_Copy.Foreground = Brushes.White;
+        }
+
+        private void Start_Copy_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Start_Copy.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Start_Copy.Background = Brushes.White;
+        }
+
+        private void Start_Copy_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Document.Blocks.Clear();
+        }
+
+        private void TextR_KeyDown(object sender, KeyEventArgs e)
+        {
+           
+            
+        }
+
+        private void Cou1_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                if (IsActive)
+                {
+                    if(W == null)
+                    {
+                        W = new Window2();
+                    }
+                    W.Show();
+
+                }
+                if (!IsActive)
+                {
+                    if (W == null)
+                    {
+                        W = new Window2();
+                    }
+                    W.Show();
+                }
+            }
+            catch
+            {
+                if (MessageBox.Show("please restart SolteNia to enable this featuer..restart? ***Dont't worry we'll copy your recent text :)", "Warning",MessageBoxButton.OKCancel,MessageBoxImage.Warning) == MessageBoxResult.OK)
+                {
+                    Clipboard.SetText(new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                    System.Diagnostics.Process.Start(System.Windows.Application.ResourceAssembly.Location);
+                    System.Windows.Application.Current.Shutdown();
+                }
+                
+
+            }
+
+
+        }
+
+        private void Cou1_MouseMove(object sender, MouseEventArgs e)
+        {
+            Cou1.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Cou1.Foreground = Brushes.White;
+        }
+
+        private void Cou1_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Cou1.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Cou1.Background = Brushes.White;
+        }
+
+        private void Sa_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.SelectAll();
+        }
+
+        private void Da_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Document.Blocks.Clear();
+        }
+
+        private void R_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = System.Windows.Media.Brushes.Black;
+            TextR.FontSize = 14;
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Simplified Arabic Fixed");
+            TextR.FontStyle = FontStyles.Normal;
+            TextR.FontWeight = FontWeights.Normal;
+        }
+
+        private void Col1_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF6500"));
+
+        }
+
+        private void Col2_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFD00FF"));
+
+        }
+
+        private void Col3_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0FFF00"));
+
+        }
+
+        private void Col4_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFDFF00"));
+
+        }
+
+        private void Col6_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+
+        }
+
+        private void Col7_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0003FF"));
+
+        }
+
+        private void S1_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 6;
+
+        }
+
+        private void S2_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 7;
+
+        }
+
+        private void S3_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 8;
+
+        }
+
+        private void S4_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 9;
+
+        }
+
+        private void S5_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 10;
+
+        }
+
+        private void S6_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 11;
+
+        }
+
+        private void S7_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 12;
+
+        }
+
+        private void S8_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 14;
+
+        }
+
+        private void S9_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 16;
+
+        }
+
+        private void S10_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 18;
+
+        }
+
+        private void S11_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 20;
+
+        }
+
+        private void S12_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 22;
+
+        }
+
+        private void S13_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 24;
+
+        }
+
+        private void S14_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 36;
+
+        }
+
+        private void S15_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 48;
+
+        }
+
+        private void S16_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontSize = 72;
+
+        }
+
+        private void B__Checked(object sender, RoutedEventArgs e)
+        {
+            
+        }
+
+        private void I__Checked(object sender, RoutedEventArgs e)
+        {
+            TextR.FontStyle = FontStyles.Italic;
+        }
+
+        private void O__Checked(object sender, RoutedEventArgs e)
+        {
+            TextR.FontStyle = FontStyles.Oblique;
+        }
+
+        private void B__Click(object sender, RoutedEventArgs e)
+        {
+            if (B_.IsChecked == true)
+            {
+                TextR.FontWeight = FontWeights.Bold;
+            }
+            if (B_.IsChecked == false)
+            {
+                TextR.FontWeight = FontWeights.Normal;
+            }
+        }
+
+        private void I__Click(object sender, RoutedEventArgs e)
+        {
+            if (I_.IsChecked == true)
+            {
+                TextR.FontStyle = FontStyles.Italic;
+            }
+            if (I_.IsChecked == false)
+            {
+                TextR.FontStyle = FontStyles.Normal;
+            }
+        }
+
+        private void O__Click(object sender, RoutedEventArgs e)
+        {
+            if (O_.IsChecked == true)
+            {
+                TextR.FontStyle = FontStyles.Oblique;
+            }
+            if (O_.IsChecked == false)
+            {
+                TextR.FontStyle = FontStyles.Normal;
+            }
+        }
+
+        private void F1_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Segoe UI");
+        }
+
+        private void F2_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Showcard Gothic");
+        }
+
+        private void F3_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Vladimir Script");
+        }
+
+        private void F4_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Wide Latin");
+        }
+
+        private void F5_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Century Gothic");
+        }
+
+        private void F6_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("chiller");
+        }
+
+       
+
+        private void F7_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Comic Sans MS");
+        }
+
+        private void F8_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Rage Italic");
+        }
+
+        private void F9_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
+        }
+
+        private void Col8_Click(object sender, RoutedEventArgs e)
+        {
+            TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#000000"));
+
+        }
+
+        private void Button_ImageFailed(object sender, ExceptionRoutedEventArgs e)
+        {
+
+        }
+    }
+}
