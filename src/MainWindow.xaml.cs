@@ -136,7 +136,7 @@ namespace VerySimpleCompiler
                     if (answer == true)
                     {
                         File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
-                     
+                        Close();
                     }
                 }
                 else
@@ -217,7 +217,7 @@ namespace VerySimpleCompiler
                     if (answer == true)
                     {
                         File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
-
+                        Close();
                     }
                 }
                 else
