@@ -304,7 +304,7 @@ namespace VerySimpleCompiler
 
         private void Cut_Click(object sender, RoutedEventArgs e)
         {
-            TextR.Selection.Text = "";
+            TextR.Cut();
         }
 
         private void Paste_Click(object sender, RoutedEventArgs e)
