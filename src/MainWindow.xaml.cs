@@ -356,6 +356,12 @@ namespace VerySimpleCompiler
 
         private void Print_Click(object sender, RoutedEventArgs e)
         {
+            PrintDialog printDialog = new PrintDialog();
+            var answer = printDialog.ShowDialog();
+            if (answer == true)
+            {
+                printDialog.PrintDocument(((IDocumentPaginatorSource)TextR.Document).DocumentPaginator, "PriroNex");
+            }
         }
 
         private void About_Click(object sender, RoutedEventArgs e)
