@@ -276,9 +276,8 @@ namespace VerySimpleCompiler
                 if (answer == true)
                 {
                     File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
-                   
+                    TextR.Document.Blocks.Clear();
                 }
-                TextR.Document.Blocks.Clear();
 
             }
             else
@@ -320,12 +319,12 @@ namespace VerySimpleCompiler
             Dialog.Filter = "Text Document (.txt)|*.txt";
 
 
-            TextR.Document.Blocks.Clear();
             var answer = Dialog.ShowDialog();
 
             if (answer == true)
             {
                 var _FileName = Dialog.FileName;
+                TextR.Document.Blocks.Clear();
                 TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
             }
         }
@@ -501,8 +500,8 @@ namespace VerySimpleCompiler
                     if (answer == true)
                     {
                         File.WriteAllText(saveDialog.FileName, new TextRange(TextR.Document.ContentStart, TextR.Document.ContentEnd).Text);
+                        TextR.Document.Blocks.Clear();
                     }
-                    TextR.Document.Blocks.Clear();
 
                 }
                 else
@@ -519,12 +518,12 @@ namespace VerySimpleCompiler
                 Dialog.Filter = "Text Document (.txt)|*.txt";
 
 
-                TextR.Document.Blocks.Clear();
                 var answer = Dialog.ShowDialog();
 
                 if (answer == true)
                 {
                     var _FileName = Dialog.FileName;
+                    TextR.Document.Blocks.Clear();
                     TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
                 }
             }
