@@ -618,7 +618,7 @@ namespace VerySimpleCompiler
             {
                 if (IsActive)
                 {
-                    if(W == null)
+                    if(W == null || !W.IsLoaded)
                     {
                         W = new Window2();
                     }
@@ -627,7 +627,7 @@ namespace VerySimpleCompiler
                 }
                 if (!IsActive)
                 {
-                    if (W == null)
+                    if (W == null || !W.IsLoaded)
                     {
                         W = new Window2();
                     }
