@@ -130,7 +130,6 @@ namespace VerySimpleCompiler
                 {
 
                     SaveFileDialog saveDialog = new SaveFileDialog();
-                    OpenFileDialog openDialog = new OpenFileDialog();
                     saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
                     var answer = saveDialog.ShowDialog();
                     if (answer == true)
@@ -211,7 +210,6 @@ namespace VerySimpleCompiler
                 {
 
                     SaveFileDialog saveDialog = new SaveFileDialog();
-                    OpenFileDialog openDialog = new OpenFileDialog();
                     saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
                     var answer = saveDialog.ShowDialog();
                     if (answer == true)
@@ -269,8 +267,6 @@ namespace VerySimpleCompiler
             {
 
                 SaveFileDialog saveDialog = new SaveFileDialog();
-                OpenFileDialog openDialog = new OpenFileDialog();
-                openDialog.Title = "Open Text Document";
                 saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
                 var answer = saveDialog.ShowDialog();
                 if (answer == true)
@@ -323,7 +319,6 @@ namespace VerySimpleCompiler
 
             if (answer == true)
             {
-                var _FileName = Dialog.FileName;
                 TextR.Document.Blocks.Clear();
                 TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
             }
@@ -332,7 +327,6 @@ namespace VerySimpleCompiler
         private void Save_Click(object sender, RoutedEventArgs e)
         {
             SaveFileDialog saveDialog = new SaveFileDialog();
-            OpenFileDialog openDialog = new OpenFileDialog();
             saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
             var answer = saveDialog.ShowDialog();
             if (answer == true)
@@ -344,7 +338,6 @@ namespace VerySimpleCompiler
         private void SaveAs_Click(object sender, RoutedEventArgs e)
         {
             SaveFileDialog saveDialog = new SaveFileDialog();
-            OpenFileDialog openDialog = new OpenFileDialog();
             saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
             var answer = saveDialog.ShowDialog();
             if (answer == true)
@@ -494,7 +487,6 @@ namespace VerySimpleCompiler
                 {
 
                     SaveFileDialog saveDialog = new SaveFileDialog();
-                    OpenFileDialog openDialog = new OpenFileDialog();
                     saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
                     var answer = saveDialog.ShowDialog();
                     if (answer == true)
@@ -522,7 +514,6 @@ namespace VerySimpleCompiler
 
                 if (answer == true)
                 {
-                    var _FileName = Dialog.FileName;
                     TextR.Document.Blocks.Clear();
                     TextR.Document.Blocks.Add(new Paragraph(new Run(File.ReadAllText(Dialog.FileName))));
                 }
@@ -531,7 +522,6 @@ namespace VerySimpleCompiler
             if (e.KeyboardDevice.Modifiers == ModifierKeys.Control && e.Key == Key.S)
             {
                 SaveFileDialog saveDialog = new SaveFileDialog();
-                OpenFileDialog openDialog = new OpenFileDialog();
                 saveDialog.Filter = "Text Files (*.txt)|*.txt |All (*.*) | *";
                 var answer = saveDialog.ShowDialog();
                 if (answer == true)
