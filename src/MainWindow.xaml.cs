@@ -46,28 +46,28 @@ namespace VerySimpleCompiler
 
         
 
-        private void __1_MouseMove(object sender, MouseEventArgs e)
+        private void Minimize_MouseMove(object sender, MouseEventArgs e)
         {
-            __1.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            __1.Foreground = Brushes.White;
+            Minimize.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Minimize.Foreground = Brushes.White;
         }
 
-        private void __1_MouseLeave(object sender, MouseEventArgs e)
+        private void Minimize_MouseLeave(object sender, MouseEventArgs e)
         {
-            __1.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            __1.Background = Brushes.White;
+            Minimize.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Minimize.Background = Brushes.White;
         }
 
-        private void ___MouseMove(object sender, MouseEventArgs e)
+        private void Close__MouseMove(object sender, MouseEventArgs e)
         {
-            __.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
-            __.Foreground = Brushes.White;
+            Close_.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+            Close_.Foreground = Brushes.White;
         }
 
-        private void ___MouseLeave(object sender, MouseEventArgs e)
+        private void Close__MouseLeave(object sender, MouseEventArgs e)
         {
-            __.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
-            __.Background = Brushes.White;
+            Close_.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
+            Close_.Background = Brushes.White;
         }
 
         private void ___2_MouseMove(object sender, MouseEventArgs e)
@@ -118,7 +118,7 @@ namespace VerySimpleCompiler
             ___2_Copy2.Background = Brushes.White;
         }
 
-        private void ___Click(object sender, RoutedEventArgs e)
+        private void Close__Click(object sender, RoutedEventArgs e)
         {
             if (TextR.Document.Blocks.Count == 0)
             {
@@ -146,12 +146,12 @@ namespace VerySimpleCompiler
             
         }
 
-        private void __2_Click(object sender, RoutedEventArgs e)
+        private void Maximize_Click(object sender, RoutedEventArgs e)
         {
             WindowState = System.Windows.WindowState.Maximized;
         }
 
-        private void __1_Click(object sender, RoutedEventArgs e)
+        private void Minimize_Click(object sender, RoutedEventArgs e)
         {
             WindowState = System.Windows.WindowState.Minimized;
         }
