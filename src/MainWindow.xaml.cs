@@ -70,52 +70,52 @@ namespace VerySimpleCompiler
             Close_.Background = Brushes.White;
         }
 
-        private void ___2_MouseMove(object sender, MouseEventArgs e)
+        private void Size14_MouseMove(object sender, MouseEventArgs e)
         {
-            ___2.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2.Foreground = Brushes.White;
+            Size14.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size14.Foreground = Brushes.White;
         }
 
-        private void ___2_MouseLeave(object sender, MouseEventArgs e)
+        private void Size14_MouseLeave(object sender, MouseEventArgs e)
         {
-            ___2.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2.Background = Brushes.White;
+            Size14.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size14.Background = Brushes.White;
         }
 
-        private void ___2_Copy1_MouseMove(object sender, MouseEventArgs e)
+        private void Size20_MouseMove(object sender, MouseEventArgs e)
         {
-            ___2_Copy1.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy1.Foreground = Brushes.White;
+            Size20.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size20.Foreground = Brushes.White;
         }
 
-        private void ___2_Copy1_MouseLeave(object sender, MouseEventArgs e)
+        private void Size20_MouseLeave(object sender, MouseEventArgs e)
         {
-            ___2_Copy1.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy1.Background = Brushes.White;
+            Size20.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size20.Background = Brushes.White;
         }
 
-        private void ___2_Copy_MouseMove(object sender, MouseEventArgs e)
+        private void Size36_MouseMove(object sender, MouseEventArgs e)
         {
-            ___2_Copy.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy.Foreground = Brushes.White;
+            Size36.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size36.Foreground = Brushes.White;
         }
 
-        private void ___2_Copy_MouseLeave(object sender, MouseEventArgs e)
+        private void Size36_MouseLeave(object sender, MouseEventArgs e)
         {
-            ___2_Copy.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy.Background = Brushes.White;
+            Size36.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size36.Background = Brushes.White;
         }
 
-        private void ___2_Copy2_MouseMove(object sender, MouseEventArgs e)
+        private void Size48_MouseMove(object sender, MouseEventArgs e)
         {
-            ___2_Copy2.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy2.Foreground = Brushes.White;
+            Size48.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size48.Foreground = Brushes.White;
         }
 
-        private void ___2_Copy2_MouseLeave(object sender, MouseEventArgs e)
+        private void Size48_MouseLeave(object sender, MouseEventArgs e)
         {
-            ___2_Copy2.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
-            ___2_Copy2.Background = Brushes.White;
+            Size48.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0F00FF"));
+            Size48.Background = Brushes.White;
         }
 
         private void Close__Click(object sender, RoutedEventArgs e)
@@ -156,27 +156,27 @@ namespace VerySimpleCompiler
             WindowState = System.Windows.WindowState.Minimized;
         }
 
-        private void ___2_Click(object sender, RoutedEventArgs e)
+        private void Size14_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontSize = 14;
         }
 
-        private void ___2_Copy1_Click(object sender, RoutedEventArgs e)
+        private void Size20_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontSize = 20;
         }
 
-        private void ___2_Copy_Click(object sender, RoutedEventArgs e)
+        private void Size36_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontSize = 36;
         }
 
-        private void ___2_Copy2_Click(object sender, RoutedEventArgs e)
+        private void Size48_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontSize = 48;
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void Reset_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = System.Windows.Media.Brushes.Black;
             TextR.FontSize = 14;
@@ -186,16 +186,16 @@ namespace VerySimpleCompiler
            
         }
 
-        private void Button_MouseMove(object sender, MouseEventArgs e)
+        private void Reset_MouseMove(object sender, MouseEventArgs e)
         {
-            Start.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
-            Start.Foreground = Brushes.White;
+            Reset.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Reset.Foreground = Brushes.White;
         }
 
-        private void Button_MouseLeave(object sender, MouseEventArgs e)
+        private void Reset_MouseLeave(object sender, MouseEventArgs e)
         {
-            Start.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
-            Start.Background = Brushes.White;
+            Reset.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Reset.Background = Brushes.White;
         }
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
@@ -579,19 +579,19 @@ namespace VerySimpleCompiler
             }
         }
 
-        private void Start_Copy_MouseMove(object sender, MouseEventArgs e)
+        private void Clear_MouseMove(object sender, MouseEventArgs e)
         {
-            Start_Copy.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
-            Start_Copy.Foreground = Brushes.White;
+            Clear.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Clear.Foreground = Brushes.White;
         }
 
-        private void Start_Copy_MouseLeave(object sender, MouseEventArgs e)
+        private void Clear_MouseLeave(object sender, MouseEventArgs e)
         {
-            Start_Copy.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
-            Start_Copy.Background = Brushes.White;
+            Clear.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0B7C04"));
+            Clear.Background = Brushes.White;
         }
 
-        private void Start_Copy_Click(object sender, RoutedEventArgs e)
+        private void Clear_Click(object sender, RoutedEventArgs e)
         {
             TextR.Document.Blocks.Clear();
         }
