@@ -198,7 +198,7 @@ namespace VerySimpleCompiler
             Reset.Background = Brushes.White;
         }
 
-        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        private void Exit_Click(object sender, RoutedEventArgs e)
         {
             if (TextR.Document.Blocks.Count == 0)
             {
@@ -282,7 +282,7 @@ namespace VerySimpleCompiler
             }
         }
 
-        private void MenuItem_Click_1(object sender, RoutedEventArgs e)
+        private void Copy_Click(object sender, RoutedEventArgs e)
         {
             if (TextR.Selection.Text == "")
             {
@@ -362,32 +362,32 @@ namespace VerySimpleCompiler
             W.Show(); 
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void Red_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF0000"));
         } 
         
-        private void Button_Click_2(object sender, RoutedEventArgs e)
+        private void Blue_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0003FF"));
         }
         
-        private void Button_Click_3(object sender, RoutedEventArgs e)
+        private void Green_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FF0FFF00"));
         }
         
-        private void Button_Click_4(object sender, RoutedEventArgs e)
+        private void Yellow_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFDFF00"));
         }
         
-        private void Button_Click_5(object sender, RoutedEventArgs e)
+        private void Orange_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFF6500"));
         }
         
-        private void Button_Click_6(object sender, RoutedEventArgs e)
+        private void Pink_Click(object sender, RoutedEventArgs e)
         {
             TextR.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFD00FF"));
         }
@@ -428,52 +428,52 @@ namespace VerySimpleCompiler
             I_.IsChecked = true;
         }
 
-        private void Button_Click_7(object sender, RoutedEventArgs e)
+        private void SegoeUI_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Segoe UI");
         }
 
-        private void Button_Click_8(object sender, RoutedEventArgs e)
+        private void ShowcardGothic_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Showcard Gothic");
         }
 
-        private void Button_Click_9(object sender, RoutedEventArgs e)
+        private void VladimirScript_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Vladimir Script");
         }
 
-        private void Button_Click_10(object sender, RoutedEventArgs e)
+        private void WideLatin_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Wide Latin");
         }
 
-        private void Button_Click_11(object sender, RoutedEventArgs e)
+        private void CenturyGothic_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Century Gothic");
         }
 
-        private void Button_Click_12(object sender, RoutedEventArgs e)
+        private void Chiller_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Chiller");
         }
 
-        private void Button_Click_13(object sender, RoutedEventArgs e)
+        private void ComicSansMS_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Comic Sans MS");
         }
 
-        private void Button_Click_14(object sender, RoutedEventArgs e)
+        private void RageItalic_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Rage Italic");
         }
 
-        private void Button_Click_15(object sender, RoutedEventArgs e)
+        private void TimesNewRoman_Click(object sender, RoutedEventArgs e)
         {
             TextR.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
         }
 
-        private void MenuItem_Click_2(object sender, RoutedEventArgs e)
+        private void SelectAll_Click(object sender, RoutedEventArgs e)
         {
             TextR.SelectAll();
         }
