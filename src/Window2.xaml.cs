@@ -20,20 +20,20 @@ namespace VerySimpleCompiler
             InitializeComponent();
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void Ok__Click(object sender, RoutedEventArgs e)
         {
-            if (Ten.Text=="")
+            if (LineCount.Text=="")
             {
                 
-                    l1.Visibility=Visibility.Visible;
-                l1_Copy.Visibility = Visibility.Hidden;
+                    EmptyLabel.Visibility=Visibility.Visible;
+                InvalidLabel.Visibility = Visibility.Hidden;
                 return ;
                  
             }
             try
             {
-                l1.Visibility = Visibility.Hidden;
-                for (int i = 1; i <= Convert.ToInt32(Ten.Text); i++)
+                EmptyLabel.Visibility = Visibility.Hidden;
+                for (int i = 1; i <= Convert.ToInt32(LineCount.Text); i++)
                 {
                     MainWindow._instance.TextR.Document.Blocks.Add(new Paragraph(new Run(i + ". ")));
                 }
@@ -42,8 +42,8 @@ namespace VerySimpleCompiler
             catch
             {
                 this.Show();
-                l1_Copy.Visibility=Visibility.Visible;
-                l1.Visibility = Visibility.Hidden;
+                InvalidLabel.Visibility=Visibility.Visible;
+                EmptyLabel.Visibility = Visibility.Hidden;
 
             }
             }
@@ -68,8 +68,8 @@ namespace VerySimpleCompiler
 
         private void NOR_Activated(object sender, EventArgs e)
         {
-            l1.Visibility = Visibility.Hidden;
-            l1_Copy.Visibility=Visibility.Hidden;
+            EmptyLabel.Visibility = Visibility.Hidden;
+            InvalidLabel.Visibility=Visibility.Hidden;
 
         }
     }
